@@ -25,6 +25,7 @@ namespace WCWebModifier.Tests
 				}));
 				result = agreement.ShowDialog();
 			});
+			thread.IsBackground = true;
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.Start();
 			Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the dialog did not close");
